@@ -75,7 +75,7 @@ namespace GameDataEditor
 
         public bool isunlcok
         {
-            get { return true; }
+            get { return _isunlcok; }
             set
             {
                 if (_isunlcok != value)
